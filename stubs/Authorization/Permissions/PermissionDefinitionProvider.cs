@@ -1,6 +1,7 @@
 // Stand-in for the permission definition API of Volo.Abp.Authorization.Abstractions (not served
 // here): providers, the context they define into, groups and permissions, with the members this
 // module calls and those needed to read the tree back.
+using System;
 using System.Collections.Generic;
 using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
@@ -17,6 +18,11 @@ public abstract class PermissionDefinitionProvider : ITransientDependency
 public interface IPermissionDefinitionContext
 {
     PermissionGroupDefinition AddGroup(string name, LocalizableString displayName);
+}
+
+public class AbpPermissionOptions
+{
+    public List<Type> DefinitionProviders { get; } = new();
 }
 
 public class PermissionGroupDefinition
